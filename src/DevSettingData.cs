@@ -43,7 +43,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             UnKnown = -1,
             eIdle = 0, // 働いてない
             /// <summary>
-            /// SendOK means the request was sent and its result reported success.
+            /// eSendOK means the request was sent and its result reported success.
             /// </summary>
             eSendOK = 1, // 送信完result=success
             // 送信NG。通信失敗もしくは、resultが成功しなかった
